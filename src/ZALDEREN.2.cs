@@ -4,6 +4,9 @@ namespace PRIRETIA.ACE.ZALDEREN
 {
     public static partial class ZALDEREN
     {
+        private static bool ZALDEREN2_Display_FreeSyncState_Set_Check = false;
+        private static ZALDEREN2_Display_FreeSyncState_Set ZALDEREN2_Display_FreeSyncState_Set_ = null;
+
         public static ZALDEREN2_Display_FreeSyncState_Set ZALDEREN2_Display_FreeSyncState_Set
         {
             get
@@ -21,6 +24,9 @@ namespace PRIRETIA.ACE.ZALDEREN
                 return ZALDEREN2_Display_FreeSyncState_Set_;
             }
         }
+
+        private static bool ZALDEREN2_PowerStates_Get_Check = false;
+        private static ZALDEREN2_PowerStates_Get ZALDEREN2_PowerStates_Get_ = null;
 
         public static ZALDEREN2_PowerStates_Get ZALDEREN2_PowerStates_Get
         {

@@ -15,6 +15,7 @@ namespace PRIRETIA.ACE.ZALDEREN
             #region DllImports
             public const string Atiadlxx_FileName = "atiadlxx.dll";
             public const string Kernel32_FileName = "kernel32.dll";
+            public static IntPtr context = IntPtr.Zero;
 
             [DllImport(Kernel32_FileName, EntryPoint = "GetModuleHandle")]
             public static extern IntPtr GetModuleHandle(String moduleName);

@@ -1,4 +1,5 @@
 using System;
+using System.Runtime.InteropServices;
 using System.Text;
 
 namespace PRIRETIA.ACE.ZALDEREN
@@ -401,6 +402,43 @@ namespace PRIRETIA.ACE.ZALDEREN
         private static Int32 Synchronized_ZALDEREN_Display_DDCBlockAccess_Get(int adapterIndex, int displayIndex, int option, int commandIndex, int sendMsgLen, StringBuilder sendMsgBuf, ref int recvMsgLen, StringBuilder recvMsgBuf)
         {
             return ZALDERENImport.ZALDEREN2_Display_DDCBlockAccess_Get(ZALDERENImport.context, adapterIndex, displayIndex, option, commandIndex, sendMsgLen, sendMsgBuf, ref recvMsgLen, recvMsgBuf);
+        }
+        private static Int32 Synchronized_ZALDEREN2_Display_FreeSyncState_Set(int iAdapterIndex, int iDisplayIndex, int iCurrent, int iRefreshRateInNs)
+        {
+            return ZALDERENImport.ZALDEREN2_Display_FreeSyncState_Set(ZALDERENImport.context, iAdapterIndex, iDisplayIndex, iCurrent, iRefreshRateInNs);
+        }
+        private static Int32 Synchronized_ZALDEREN2_PowerStates_Get(int iAdapterIndex, int iPowerSource, ref ZALDERENPowerStates lpZALDERENPowerStates)
+        {
+            return ZALDERENImport.ZALDEREN2_PowerStates_Get(ZALDERENImport.context, iAdapterIndex, iPowerSource, ref lpZALDERENPowerStates);
+        }
+
+        private class ZALDERENCheckLibrary
+        {
+            // The driver library's module handle, got once; zero where the library can't be loaded
+            private static readonly IntPtr module = GetModule();
+
+            private static IntPtr GetModule()
+            {
+                try
+                {
+                    // A module has a handle only once it is loaded, so load the driver library first
+                    Marshal.Prelink(typeof(ZALDERENImport).GetMethod(nameof(ZALDERENImport.ZALDEREN2_Main_Control_IsFunctionValid)));
+                    return ZALDERENImport.GetModuleHandle(ZALDERENImport.Atiadlxx_FileName);
+                }
+                catch (DllNotFoundException)
+                {
+                    return IntPtr.Zero;
+                }
+                catch (EntryPointNotFoundException)
+                {
+                    return IntPtr.Zero;
+                }
+            }
+
+            public static bool IsFunctionValid(string functionName)
+            {
+                return IntPtr.Zero != module && 1 == ZALDERENImport.ZALDEREN2_Main_Control_IsFunctionValid(ZALDERENImport.context, module, functionName);
+            }
         }
     }
 }

@@ -71,6 +71,10 @@ namespace PRIRETIA.ACE.ZALDEREN
         public int iStep;
     }
     
+    public struct ADLODParameters
+    {
+    }
+
     public struct ADLODPerformanceLevel
     {
         public int iEngineClock;
@@ -84,6 +88,10 @@ namespace PRIRETIA.ACE.ZALDEREN
         public int iReserved;
         [MarshalAs(UnmanagedType.ByValArray, SizeConst = 2)]
         public ADLODPerformanceLevel[] aLevels;
+    }
+
+    public struct ADLPMActivity
+    {
     }
 
     public struct ADLPXConfigCaps
@@ -209,6 +217,10 @@ namespace PRIRETIA.ACE.ZALDEREN
         public int iSLSGridValue;
     }
     
+    public struct ADLSLSMap
+    {
+    }
+
     public struct ADLSLSMode
     {
         public int AdapterIndex;
@@ -316,6 +328,14 @@ namespace PRIRETIA.ACE.ZALDEREN
         public string CatalystVersion;
         [MarshalAs(UnmanagedType.ByValTStr, SizeConst = 256)]
         public string CatalystWebLink;
+    }
+
+    public struct ADLWDNotificationData
+    {
+    }
+
+    public struct ADLWDSTConnectionInfo
+    {
     }
 
     [StructLayout(LayoutKind.Sequential, CharSet = CharSet.Unicode, Pack = 1)]                           
