@@ -368,6 +368,15 @@ static int OptionGet(const int *option, int *support, int *current, int *default
     return ZALDEREN_SUCCESS;
 }
 
+/* A display option's Set */
+static int OptionSet(int *option, int current)
+{
+    if (!option)
+        return ZALDEREN_FAIL;
+    *option = current;
+    return ZALDEREN_SUCCESS;
+}
+
 int ZALDEREN2_Display_PreservedAspectRatio_Get(void *context, int adapterIndex, int displayIndex, int *support, int *current, int *defaultValue)
 {
     Display *display = FindDisplay(context, adapterIndex, displayIndex);
@@ -377,10 +386,7 @@ int ZALDEREN2_Display_PreservedAspectRatio_Get(void *context, int adapterIndex, 
 int ZALDEREN2_Display_PreservedAspectRatio_Set(void *context, int adapterIndex, int displayIndex, int current)
 {
     Display *display = FindDisplay(context, adapterIndex, displayIndex);
-    if (!display)
-        return ZALDEREN_FAIL;
-    display->PreservedAspectRatio = current;
-    return ZALDEREN_SUCCESS;
+    return OptionSet(display ? &display->PreservedAspectRatio : NULL, current);
 }
 
 int ZALDEREN2_Display_ImageExpansion_Get(void *context, int adapterIndex, int displayIndex, int *support, int *current, int *defaultValue)
@@ -392,10 +398,7 @@ int ZALDEREN2_Display_ImageExpansion_Get(void *context, int adapterIndex, int di
 int ZALDEREN2_Display_ImageExpansion_Set(void *context, int adapterIndex, int displayIndex, int current)
 {
     Display *display = FindDisplay(context, adapterIndex, displayIndex);
-    if (!display)
-        return ZALDEREN_FAIL;
-    display->ImageExpansion = current;
-    return ZALDEREN_SUCCESS;
+    return OptionSet(display ? &display->ImageExpansion : NULL, current);
 }
 
 /* The display answers with the message it was sent, cut to recvMsgLen */
