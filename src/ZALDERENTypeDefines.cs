@@ -1100,7 +1100,7 @@ namespace PRIRETIA.ACE.ZALDEREN
         public int Size;
 
         /// <summary> The pointer to the array of grids</summary>
-        public List<int> GridIdList;
+        public IntPtr GridIdList;
     }
 
     /// <summary>
