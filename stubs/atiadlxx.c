@@ -1,6 +1,6 @@
 /* Stand-in for atiadlxx.dll, the display driver's library, on machines without the driver (Linux).
  * Not the driver: a plain model of a small fixed machine, two adapters with two displays each, that lets
- * PRIRETIA.ACE.ZALDEREN run. Written from the library's own DllImports (ZALDEREN.3.cs) and the C# structs
+ * PRIRETIA.ACE.ZALDEREN run. Written from the library's own DllImports (ZALDEREN.Imports.cs) and the C# structs
  * that they pass; it exports just the entry points that the library's public properties reach. */
 #include <dlfcn.h>
 #include <stdint.h>
