@@ -97,8 +97,8 @@ namespace PRIRETIA.ACE.ZALDEREN
                     if (rec.DataSize > 1)
                     {
                         rec.Data = new byte[rec.DataSize];
-                        IntPtr testAddy = new IntPtr(buffer.ToInt64() + bufferOffset + Marshal.SizeOf(typeof(ZALDERENPropertyRecord)) - 4/*one byte of the record struct is lost to the string char[1] value field*/);
-                        Marshal.Copy(testAddy, rec.Data, 0, rec.DataSize);
+                        IntPtr dataAddress = new IntPtr(buffer.ToInt64() + bufferOffset + Marshal.SizeOf(typeof(ZALDERENPropertyRecord)) - 4/*one byte of the record struct is lost to the string char[1] value field*/);
+                        Marshal.Copy(dataAddress, rec.Data, 0, rec.DataSize);
                     }
 
                     currentRecord = rec;
@@ -121,8 +121,8 @@ namespace PRIRETIA.ACE.ZALDEREN
                         if (rec.DataSize > 1)
                         {
                             rec.Data = new byte[rec.DataSize];
-                            IntPtr testAddy = new IntPtr(buffer.ToInt64() + bufferOffset + Marshal.SizeOf(typeof(ZALDERENPropertyRecord)) - 4/*one byte of the record struct is lost to the string char[1] value field*/);
-                            Marshal.Copy(testAddy, rec.Data, 0, rec.DataSize);
+                            IntPtr dataAddress = new IntPtr(buffer.ToInt64() + bufferOffset + Marshal.SizeOf(typeof(ZALDERENPropertyRecord)) - 4/*one byte of the record struct is lost to the string char[1] value field*/);
+                            Marshal.Copy(dataAddress, rec.Data, 0, rec.DataSize);
                         }
 
                         currentRecord = rec;
