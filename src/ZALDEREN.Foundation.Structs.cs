@@ -230,14 +230,14 @@ namespace PRIRETIA.ACE.ZALDEREN
     [StructLayout(LayoutKind.Sequential)]
     public struct GlSyncLEDInfoArray
     {
-        [MarshalAs(UnmanagedType.ByValArray , SizeConst = 8)]
+        [MarshalAs(UnmanagedType.ByValArray , SizeConst = ZALDEREN.ZALDEREN_MAX_GLSYNC_PORT_LEDS)]
         public GLSYNC_LEDCOLOR[] GlSyncLEDsInfo;
     }
 
     [StructLayout(LayoutKind.Sequential)]
     public struct XDAdapterInfoArray
     {
-        [MarshalAs(UnmanagedType.ByValArray , SizeConst = 8)]
+        [MarshalAs(UnmanagedType.ByValArray , SizeConst = ZALDEREN.ZALDEREN_MAX_XD_ADAPTERS)]
         public int[] XDAdapterInfo;
     }
 

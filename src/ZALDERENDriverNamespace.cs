@@ -49,7 +49,7 @@ namespace PRIRETIA.ACE.ZALDEREN
         	
         public int ExtValue;
         public int ExtMask;
-        [MarshalAs(UnmanagedType.ByValArray, SizeConst = 2)]
+        [MarshalAs(UnmanagedType.ByValArray, SizeConst = ZALDEREN.ZALDEREN_APP_OD_PERFORMANCE_LEVELS)]
         public ADLOD6PerformanceLevel[] PerformanceLevels;
     }
 
@@ -86,7 +86,7 @@ namespace PRIRETIA.ACE.ZALDEREN
     {
         public int iSize;
         public int iReserved;
-        [MarshalAs(UnmanagedType.ByValArray, SizeConst = 2)]
+        [MarshalAs(UnmanagedType.ByValArray, SizeConst = ZALDEREN.ZALDEREN_APP_OD_PERFORMANCE_LEVELS)]
         public ADLODPerformanceLevel[] aLevels;
     }
 
@@ -184,11 +184,11 @@ namespace PRIRETIA.ACE.ZALDEREN
 
     public struct ZALDERENPropertyRecord
     {
-        [MarshalAs(UnmanagedType.ByValTStr, SizeConst = 64)]
+        [MarshalAs(UnmanagedType.ByValTStr, SizeConst = ZALDEREN.ZALDEREN_APP_PROFILE_PROPERTY_RECORD_LENGTH)]
         public string Name;
         public ZALDERENProfilePropertyType Type;
         public int DataSize;
-        [MarshalAs(UnmanagedType.ByValArray, SizeConst = 1)]
+        [MarshalAs(UnmanagedType.ByValArray, SizeConst = ZALDEREN.ZALDEREN_APP_PROFILE_MAX_PROPERTY_DATA_LENGTH)]
         public Byte[] Data;
     }
    
@@ -296,7 +296,7 @@ namespace PRIRETIA.ACE.ZALDEREN
     public struct ZALDERENSupportedConnections
     {
         public int iSupportedConnections;
-        [MarshalAs(UnmanagedType.ByValArray, SizeConst = 32)]
+        [MarshalAs(UnmanagedType.ByValArray, SizeConst = ZALDEREN.ZALDEREN_MAX_CONNECTION_TYPES)]
         public int[] iSupportedProperties;
 
      }
@@ -322,11 +322,11 @@ namespace PRIRETIA.ACE.ZALDEREN
     }
     public struct ZALDERENVersionsInfo
     {
-        [MarshalAs(UnmanagedType.ByValTStr, SizeConst = 256)]
+        [MarshalAs(UnmanagedType.ByValTStr, SizeConst = ZALDEREN.ZALDEREN_MAX_PATH)]
         public string DriverVer;
-        [MarshalAs(UnmanagedType.ByValTStr, SizeConst = 256)]
+        [MarshalAs(UnmanagedType.ByValTStr, SizeConst = ZALDEREN.ZALDEREN_MAX_PATH)]
         public string CatalystVersion;
-        [MarshalAs(UnmanagedType.ByValTStr, SizeConst = 256)]
+        [MarshalAs(UnmanagedType.ByValTStr, SizeConst = ZALDEREN.ZALDEREN_MAX_PATH)]
         public string CatalystWebLink;
     }
 
@@ -345,7 +345,7 @@ namespace PRIRETIA.ACE.ZALDEREN
 	    [MarshalAs(UnmanagedType.ByValTStr, SizeConst = 4)]                            
 	    public string PeerDeviceMacAddress;
 	    /// Device Name
-	    [MarshalAs(UnmanagedType.ByValTStr, SizeConst = 32)]							
+	    [MarshalAs(UnmanagedType.ByValTStr, SizeConst = ZALDEREN.ZALDEREN_WFD_DEVICE_NAME_MAX_LENGTH)]							
 	    public string PeerDeviceame;
 	    ///Supported WPS Methods
 	    public int SupportedWPSConfigMethods;							

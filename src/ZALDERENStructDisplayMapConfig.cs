@@ -37,7 +37,7 @@ namespace PRIRETIA.ACE.ZALDEREN
     public struct ZALDERENDisplayMapConfigArray
     {
             // An array of ZALDERENDisplayMapConfig with predefined buffer size to hold all the display maps.
-            [MarshalAs(UnmanagedType.ByValArray, SizeConst = 40)]
+            [MarshalAs(UnmanagedType.ByValArray, SizeConst = ZALDEREN.ZALDEREN_MAX_DISPLAYS)]
         public ZALDERENDisplayMapConfig[] ZALDERENDispMapConfigArray;
     }
 }

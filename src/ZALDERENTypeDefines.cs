@@ -130,7 +130,7 @@ namespace PRIRETIA.ACE.ZALDEREN
         /// <summary>
         /// The device driver's adapter name.
         /// </summary>
-        [MarshalAs(UnmanagedType.ByValTStr, SizeConst = 256)]
+        [MarshalAs(UnmanagedType.ByValTStr, SizeConst = ZALDEREN.ZALDEREN_MAX_PATH)]
         public string UDID;
         /// <summary>
         /// The BUS number.
@@ -151,12 +151,12 @@ namespace PRIRETIA.ACE.ZALDEREN
         /// <summary>
         /// The adapter name.
         /// </summary>
-        [MarshalAs(UnmanagedType.ByValTStr, SizeConst = 256)]
+        [MarshalAs(UnmanagedType.ByValTStr, SizeConst = ZALDEREN.ZALDEREN_MAX_PATH)]
         public string AdapterName;
         /// <summary>
         /// The display name.
         /// </summary>
-        [MarshalAs(UnmanagedType.ByValTStr, SizeConst = 256)]
+        [MarshalAs(UnmanagedType.ByValTStr, SizeConst = ZALDEREN.ZALDEREN_MAX_PATH)]
         public string DisplayName;
         /// <summary>
         /// If the adapter is present the value is non-zero.
@@ -169,19 +169,19 @@ namespace PRIRETIA.ACE.ZALDEREN
         /// <summary>
         /// Adapter driver path
         /// </summary>
-        [MarshalAs(UnmanagedType.ByValTStr, SizeConst = 256)]
+        [MarshalAs(UnmanagedType.ByValTStr, SizeConst = ZALDEREN.ZALDEREN_MAX_PATH)]
         public string DriverPath;
         /// <summary>
         /// Adapter driver registry path
         /// Only valid if function call returnd successfull
         /// </summary>
-        [MarshalAs(UnmanagedType.ByValTStr, SizeConst = 256)]
+        [MarshalAs(UnmanagedType.ByValTStr, SizeConst = ZALDEREN.ZALDEREN_MAX_PATH)]
         public string DriverPathExt;
         /// <summary>
         /// PNP string (normalized upper case PNP_ID#_PNP_MFG# for PCI devices)
         /// If ZALDEREN is not able to determine PNP string NULL value is returned.
         /// </summary>
-        [MarshalAs(UnmanagedType.ByValTStr, SizeConst = 256)]
+        [MarshalAs(UnmanagedType.ByValTStr, SizeConst = ZALDEREN.ZALDEREN_MAX_PATH)]
         public string PNPString;
         /// <summary>
         /// Display index reported by OS.
@@ -198,7 +198,7 @@ namespace PRIRETIA.ACE.ZALDEREN
         /// <summary>
         /// The list of <see cref="PRIRETIA.ACE.ZALDEREN.ZALDERENAdapterInfo"/> structures.
         /// </summary>
-        [MarshalAs(UnmanagedType.ByValArray, SizeConst = 250)] //to limit the number of adapter supported
+        [MarshalAs(UnmanagedType.ByValArray, SizeConst = ZALDEREN.ZALDEREN_MAX_ADAPTERS)] //to limit the number of adapter supported
         public ZALDERENAdapterInfo[] ZALDERENAdapterInfo;
     }
 
@@ -225,7 +225,7 @@ namespace PRIRETIA.ACE.ZALDEREN
         public int AdapterIndex;
 
         /// <summary>PCIe routed adapter location path</summary>
-        [MarshalAs(UnmanagedType.ByValTStr, SizeConst = 256)]
+        [MarshalAs(UnmanagedType.ByValTStr, SizeConst = ZALDEREN.ZALDEREN_MAX_PATH)]
         public string LocationPath;
     };
 
@@ -234,10 +234,10 @@ namespace PRIRETIA.ACE.ZALDEREN
     {
         public int NumberOfSampleRates;
 
-        [MarshalAs(UnmanagedType.ByValArray, SizeConst = 16)]
+        [MarshalAs(UnmanagedType.ByValArray, SizeConst = ZALDEREN.ZALDEREN_MAX_AUDIO_SAMPLE_RATE_COUNT)]
         public ZALDERENAudioDelayPerSampleRate[] CoarseAudioDelay;
 
-        [MarshalAs(UnmanagedType.ByValArray, SizeConst = 16)]
+        [MarshalAs(UnmanagedType.ByValArray, SizeConst = ZALDEREN.ZALDEREN_MAX_AUDIO_SAMPLE_RATE_COUNT)]
         public ZALDERENAudioDelayPerSampleRate[] FineAudioDelay;
     };
 
@@ -259,22 +259,22 @@ namespace PRIRETIA.ACE.ZALDEREN
         /// <summary>
         /// Path string
         /// </summary>
-        [MarshalAs(UnmanagedType.ByValTStr, SizeConst = 256)]
+        [MarshalAs(UnmanagedType.ByValTStr, SizeConst = ZALDEREN.ZALDEREN_MAX_PATH)]
         public string ApplicationPath;
         /// <summary>
         /// App name
         /// </summary>
-        [MarshalAs(UnmanagedType.ByValTStr, SizeConst = 64)]
+        [MarshalAs(UnmanagedType.ByValTStr, SizeConst = ZALDEREN.ZALDEREN_APP_PROFILE_FILENAME_LENGTH)]
         public string ApplicationName;
         /// <summary>
         /// Time stamp
         /// </summary>
-        [MarshalAs(UnmanagedType.ByValTStr, SizeConst = 32)]
+        [MarshalAs(UnmanagedType.ByValTStr, SizeConst = ZALDEREN.ZALDEREN_APP_PROFILE_TIMESTAMP_LENGTH)]
         public string TimeStamp;
         /// <summary>
         /// Version
         /// </summary>
-        [MarshalAs(UnmanagedType.ByValTStr, SizeConst = 32)]
+        [MarshalAs(UnmanagedType.ByValTStr, SizeConst = ZALDEREN.ZALDEREN_APP_PROFILE_VERSION_LENGTH)]
         public string Version;
     }
 
@@ -287,22 +287,22 @@ namespace PRIRETIA.ACE.ZALDEREN
         /// <summary>
         /// Path string
         /// </summary>
-        [MarshalAs(UnmanagedType.ByValTStr, SizeConst = 256)]
+        [MarshalAs(UnmanagedType.ByValTStr, SizeConst = ZALDEREN.ZALDEREN_MAX_PATH)]
         public string ApplicationPath;
         /// <summary>
         /// App name
         /// </summary>
-        [MarshalAs(UnmanagedType.ByValTStr, SizeConst = 64)]
+        [MarshalAs(UnmanagedType.ByValTStr, SizeConst = ZALDEREN.ZALDEREN_APP_PROFILE_FILENAME_LENGTH)]
         public string ApplicationName;
         /// <summary>
         /// Time stamp
         /// </summary>
-        [MarshalAs(UnmanagedType.ByValTStr, SizeConst = 32)]
+        [MarshalAs(UnmanagedType.ByValTStr, SizeConst = ZALDEREN.ZALDEREN_APP_PROFILE_TIMESTAMP_LENGTH)]
         public string TimeStamp;
         /// <summary>
         /// Version
         /// </summary>
-        [MarshalAs(UnmanagedType.ByValTStr, SizeConst = 32)]
+        [MarshalAs(UnmanagedType.ByValTStr, SizeConst = ZALDEREN.ZALDEREN_APP_PROFILE_VERSION_LENGTH)]
         public string Version;
     }
 
@@ -313,7 +313,7 @@ namespace PRIRETIA.ACE.ZALDEREN
     public struct ZALDERENApplicationProfile
     {
         public int NumPropertyRecords;
-        [MarshalAs(UnmanagedType.ByValArray, SizeConst = 1)] //use a 1 sized array to make using Marshal.PtrToStructure easier
+        [MarshalAs(UnmanagedType.ByValArray, SizeConst = ZALDEREN.ZALDEREN_APP_PROFILE_MAX_PROPERTY_RECORDS)] //use a 1 sized array to make using Marshal.PtrToStructure easier
         public ZALDERENPropertyRecord[] PropertyRecord;
     }
     /// <summary>
@@ -703,7 +703,7 @@ namespace PRIRETIA.ACE.ZALDEREN
         public int ProductID;
 
         /// <summary>Monitor Name</summary>
-        [MarshalAs(UnmanagedType.ByValTStr, SizeConst = 256)]
+        [MarshalAs(UnmanagedType.ByValTStr, SizeConst = ZALDEREN.ZALDEREN_MAX_PATH)]
         public string DisplayName;
 
         /// <summary>Max Horizontal Physical Resolution in mm</summary>
@@ -810,7 +810,7 @@ namespace PRIRETIA.ACE.ZALDEREN
         /// <summary>
         /// Unique string
         /// </summary>
-        [MarshalAs(UnmanagedType.ByValTStr, SizeConst = 256)]
+        [MarshalAs(UnmanagedType.ByValTStr, SizeConst = ZALDEREN.ZALDEREN_MAX_PATH)]
         public string strGlobalUniqueIdentifier;           
 
         /// <summary>
@@ -826,7 +826,7 @@ namespace PRIRETIA.ACE.ZALDEREN
         /// <summary>
         /// org Rad value in array
         /// </summary>
-        [MarshalAs(UnmanagedType.ByValArray, SizeConst = 15)]
+        [MarshalAs(UnmanagedType.ByValArray, SizeConst = ZALDEREN.ZALDEREN_MAX_RAD_LINK_COUNT)]
         public char[] rad;
     }
 
@@ -870,7 +870,7 @@ namespace PRIRETIA.ACE.ZALDEREN
         /// <summary>Block index</summary>
         public int iBlockIndex;
         /// <summary>EDID block data</summary>
-        [MarshalAs(UnmanagedType.ByValArray, SizeConst = 256)]
+        [MarshalAs(UnmanagedType.ByValArray, SizeConst = ZALDEREN.ZALDEREN_MAX_EDIDDATA_SIZE)]
         public char[] cEDIDData;
         /// <summary>Reserved field</summary>
         [MarshalAs(UnmanagedType.ByValArray, SizeConst = 4)]
@@ -929,12 +929,12 @@ namespace PRIRETIA.ACE.ZALDEREN
         /// <summary>
         /// The Display's name
         /// </summary>
-        [MarshalAs(UnmanagedType.ByValTStr, SizeConst = 256)]
+        [MarshalAs(UnmanagedType.ByValTStr, SizeConst = ZALDEREN.ZALDEREN_MAX_PATH)]
         public string DisplayName;
         /// <summary>
         /// The Display's Manufacturer 
         /// </summary>
-        [MarshalAs(UnmanagedType.ByValTStr, SizeConst = 256)]
+        [MarshalAs(UnmanagedType.ByValTStr, SizeConst = ZALDEREN.ZALDEREN_MAX_PATH)]
         public string DisplayManufacturerName;
         /// <summary>
         /// The Display's type. Refer to ZALDEREN_Display_Types 
@@ -1023,7 +1023,7 @@ namespace PRIRETIA.ACE.ZALDEREN
         /// <summary>
         /// The list of display map.
         /// </summary>
-        [MarshalAs(UnmanagedType.ByValArray, SizeConst = 40)] // need to allocate array space for the first MAX_DISPLAYS_PER_SLS display, reference 
+        [MarshalAs(UnmanagedType.ByValArray, SizeConst = ZALDEREN.ZALDEREN_MAX_DISPLAYS)] // need to allocate array space for the first MAX_DISPLAYS_PER_SLS display, reference 
         public ZALDERENDisplayMap[] ZALDERENDispMapArray;
     }
 
@@ -1133,7 +1133,7 @@ namespace PRIRETIA.ACE.ZALDEREN
     [StructLayout(LayoutKind.Sequential)]
     public struct ZALDERENDisplayTargetArray
     {
-        [MarshalAs(UnmanagedType.ByValArray, SizeConst = 40)] // need to allocate array space for the first view, reference 
+        [MarshalAs(UnmanagedType.ByValArray, SizeConst = ZALDEREN.ZALDEREN_MAX_DISPLAYS)] // need to allocate array space for the first view, reference 
         public ZALDERENDisplayTarget[] ZALDERENDispTargetArray;
     }
 
@@ -1433,7 +1433,7 @@ namespace PRIRETIA.ACE.ZALDEREN
         /// <summary>
         /// A name of max 16 characters
         /// </summary>
-        [MarshalAs(UnmanagedType.ByValTStr, SizeConst = 16)]
+        [MarshalAs(UnmanagedType.ByValTStr, SizeConst = ZALDEREN.ZALDEREN_FEATURE_NAME_LENGTH)]
         public string FeatureName;
     };
 
@@ -1560,7 +1560,7 @@ namespace PRIRETIA.ACE.ZALDEREN
     public struct ADLGLSyncPortCapsArray
     {
         /// <summary>GlSyncd port capabilities</summary>
-        [MarshalAs(UnmanagedType.ByValArray, SizeConst = 8)]
+        [MarshalAs(UnmanagedType.ByValArray, SizeConst = ZALDEREN.ZALDEREN_MAX_GLSYNC_PORTS)]
         public ADLGLSyncPortCaps[] ADLGLSyncPortsCaps;
     }
 
@@ -1734,7 +1734,7 @@ namespace PRIRETIA.ACE.ZALDEREN
         /// <summary>
         /// Notation commonly referred to as a RAD (Relative Address).
         /// </summary>
-        [MarshalAs(UnmanagedType.ByValArray, SizeConst = 15)]
+        [MarshalAs(UnmanagedType.ByValArray, SizeConst = ZALDEREN.ZALDEREN_MAX_RAD_LINK_COUNT)]
         public char[] rad;
     }
 
@@ -1767,7 +1767,7 @@ namespace PRIRETIA.ACE.ZALDEREN
     public struct ZALDERENMemoryInfo
     {
         public long MemorySize;
-        [MarshalAs(UnmanagedType.ByValTStr, SizeConst = 256)]
+        [MarshalAs(UnmanagedType.ByValTStr, SizeConst = ZALDEREN.ZALDEREN_MAX_PATH)]
         public string MemoryType;
         public long MemoryBandwidth; // Memory Bandwidth in Mbytes/s.
     }
@@ -1836,7 +1836,7 @@ namespace PRIRETIA.ACE.ZALDEREN
         /// <summary>
         /// The list of certain <see cref="PRIRETIA.ACE.ZALDEREN.ZALDERENMode"/> structures. 
         /// </summary>
-        [MarshalAs(UnmanagedType.ByValArray, SizeConst = 1024)] // need to allocate for all displays for the first  view 
+        [MarshalAs(UnmanagedType.ByValArray, SizeConst = ZALDEREN.ZALDEREN_MAX_NUM_DISPLAYMODES)] // need to allocate for all displays for the first  view 
         public ZALDERENMode[] ZALDERENModes;
     }
 
